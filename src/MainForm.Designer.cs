@@ -36,6 +36,11 @@ namespace WiFiSharing
             this.buttonStop = new System.Windows.Forms.Button();
             this.pictureBoxState = new System.Windows.Forms.PictureBox();
             this.labelMessage = new System.Windows.Forms.Label();
+            this.labelUser = new System.Windows.Forms.Label();
+            this.buttonRefresh = new System.Windows.Forms.Button();
+            this.listBoxUser = new System.Windows.Forms.ListBox();
+            this.textBoxNickname = new System.Windows.Forms.TextBox();
+            this.buttonAmend = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxState)).BeginInit();
             this.SuspendLayout();
             // 
@@ -103,11 +108,55 @@ namespace WiFiSharing
             this.labelMessage.Name = "labelMessage";
             this.labelMessage.Size = new System.Drawing.Size(328, 40);
             // 
+            // labelUser
+            // 
+            this.labelUser.AutoSize = true;
+            this.labelUser.Location = new System.Drawing.Point(12, 160);
+            this.labelUser.Name = "labelUser";
+            this.labelUser.Size = new System.Drawing.Size(72, 12);
+            this.labelUser.Text = "连接用户：";
+            // 
+            // buttonRefresh
+            // 
+            this.buttonRefresh.Location = new System.Drawing.Point(265, 155);
+            this.buttonRefresh.Name = "buttonRefresh";
+            this.buttonRefresh.Size = new System.Drawing.Size(75, 25);
+            this.buttonRefresh.TabIndex = 5;
+            this.buttonRefresh.Text = "刷新";
+            this.buttonRefresh.UseVisualStyleBackColor = true;
+            this.buttonRefresh.Click += new System.EventHandler(this.buttonRefresh_Click);
+            // 
+            // listBoxUser
+            // 
+            this.listBoxUser.FormattingEnabled = true;
+            this.listBoxUser.ItemHeight = 12;
+            this.listBoxUser.Location = new System.Drawing.Point(12, 185);
+            this.listBoxUser.Name = "listBoxUser";
+            this.listBoxUser.Size = new System.Drawing.Size(328, 124);
+            this.listBoxUser.TabIndex = 6;
+            // 
+            // textBoxNickname
+            // 
+            this.textBoxNickname.Location = new System.Drawing.Point(12, 327);
+            this.textBoxNickname.Name = "textBoxNickname";
+            this.textBoxNickname.Size = new System.Drawing.Size(247, 21);
+            this.textBoxNickname.TabIndex = 7;
+            // 
+            // buttonAmend
+            // 
+            this.buttonAmend.Location = new System.Drawing.Point(265, 325);
+            this.buttonAmend.Name = "buttonAmend";
+            this.buttonAmend.Size = new System.Drawing.Size(75, 25);
+            this.buttonAmend.TabIndex = 8;
+            this.buttonAmend.Text = "修改昵称";
+            this.buttonAmend.UseVisualStyleBackColor = true;
+            this.buttonAmend.Click += new System.EventHandler(this.buttonAmend_Click);
+            // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(352, 160);
+            this.ClientSize = new System.Drawing.Size(352, 362);
             this.Controls.Add(this.labelId);
             this.Controls.Add(this.textBoxId);
             this.Controls.Add(this.labelPwd);
@@ -116,6 +165,11 @@ namespace WiFiSharing
             this.Controls.Add(this.buttonStop);
             this.Controls.Add(this.pictureBoxState);
             this.Controls.Add(this.labelMessage);
+            this.Controls.Add(this.labelUser);
+            this.Controls.Add(this.buttonRefresh);
+            this.Controls.Add(this.listBoxUser);
+            this.Controls.Add(this.textBoxNickname);
+            this.Controls.Add(this.buttonAmend);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = global::WiFiSharing.Properties.Resources.icon;
             this.MaximizeBox = false;
@@ -139,5 +193,10 @@ namespace WiFiSharing
         private System.Windows.Forms.Button buttonStop;
         private System.Windows.Forms.PictureBox pictureBoxState;
         private System.Windows.Forms.Label labelMessage;
+        private System.Windows.Forms.Label labelUser;
+        private System.Windows.Forms.Button buttonRefresh;
+        private System.Windows.Forms.ListBox listBoxUser;
+        private System.Windows.Forms.TextBox textBoxNickname;
+        private System.Windows.Forms.Button buttonAmend;
     }
 }

@@ -73,6 +73,43 @@ namespace WiFiSharing.Tests
             }
         }
 
+        [Fact]
+        public void ConnectedDevicesAreListedAndKeepTheirNewNickname()
+        {
+            File.WriteAllText(Path.Combine(wlan, "clients"), "10.0.0.2 0a-1b-2c-3d-4e-5f\n10.0.0.3 0a-1b-2c-3d-4e-60\n");
+
+            using (MainForm form = Open())
+            {
+                ListBox list = Find<ListBox>(form, "listBoxUser");
+                Assert.Equal(new[] { "10.0.0.2", "10.0.0.3" }, list.Items.Cast<string>());
+
+                list.SelectedIndex = 1;
+                Find<TextBox>(form, "textBoxNickname").Text = "手机";
+                Find<Button>(form, "buttonAmend").PerformClick();
+                Assert.Equal(new[] { "10.0.0.2", "手机" }, list.Items.Cast<string>());
+            }
+
+            using (MainForm form = Open())
+            {
+                ListBox list = Find<ListBox>(form, "listBoxUser");
+                Assert.Equal(new[] { "10.0.0.2", "手机" }, list.Items.Cast<string>());
+
+                list.SelectedIndex = 1;
+                Find<TextBox>(form, "textBoxNickname").Text = "";
+                Find<Button>(form, "buttonAmend").PerformClick();
+                Assert.Equal("手机", new LinkUser().QueryNameLinkUser("10.0.0.3"));
+            }
+        }
+
+        [Fact]
+        public void LinkUserFileIsMadeOnFirstUseAndAnUnknownNicknameComesBack()
+        {
+            LinkUser linkUser = new LinkUser();
+
+            Assert.Equal(Resources.LinkUserData.Trim(), File.ReadAllText(Path.Combine("Data", "LinkUserData.xml")).Trim());
+            Assert.Equal("手机", linkUser.QueryIdLinkUser("手机"));
+        }
+
         private static MainForm Open()
         {
             MainForm form = new MainForm();
