@@ -129,7 +129,6 @@ namespace WiFiSharing
             // listBoxUser
             // 
             this.listBoxUser.FormattingEnabled = true;
-            this.listBoxUser.ItemHeight = 12;
             this.listBoxUser.Location = new System.Drawing.Point(12, 185);
             this.listBoxUser.Name = "listBoxUser";
             this.listBoxUser.Size = new System.Drawing.Size(328, 124);
