@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Forms;
 using System.Threading;
@@ -30,7 +31,13 @@ namespace WiFiSharing
                 startInfo.Arguments = string.Join(" ", Args);//直接将传入的参数转化为字符串作为启动UAC的参数进行传递
                 // The "runas" verb makes Windows show the UAC prompt for the new process.
                 startInfo.Verb = "runas";
-                Process.Start(startInfo);
+                try
+                {
+                    Process.Start(startInfo);
+                }
+                catch (Win32Exception ex) when (ex.NativeErrorCode == 1223)//用户取消了UAC提示
+                {
+                }
                 Application.Exit();
             }
             else
