@@ -57,6 +57,7 @@ namespace WiFiSharing
                     Application.EnableVisualStyles();
                     Application.SetCompatibleTextRenderingDefault(false);
                     Application.Run(new MainForm());
+                    GC.KeepAlive(mutex);//窗口关闭前不让回收互斥体
                 }
             }
         }
