@@ -23,8 +23,8 @@ namespace WiFiSharing
                 xmlDoc.Load(@"Data\LinkUserData.xml");
             }
             catch (Exception) {
-                // xmlError always returns true, so the reload is always tried. An existing
-                // malformed file is left in place and the reload throws.
+                // A missing or malformed file is rewritten by xmlError with the empty template,
+                // then read again.
                 if (xmlError())   
                     xmlDoc.Load(@"Data\LinkUserData.xml");
             }
@@ -226,13 +226,11 @@ namespace WiFiSharing
            str = strCurrent + "\\LinkUserData.xml";
 
 
-            // Writes the empty LinkUserData template only when the file is missing.
-            if (!File.Exists(str))
-            {
-                StreamWriter sw = File.CreateText(str);
-                sw.WriteLine(Resources.LinkUserData);
-                sw.Close();             
-             }         
+            // Only called after a failed load, so a missing or malformed file gets the empty
+            // LinkUserData template.
+            StreamWriter sw = File.CreateText(str);
+            sw.WriteLine(Resources.LinkUserData);
+            sw.Close();
             return true;
         }
     }

@@ -66,8 +66,8 @@ namespace WiFiSharing
             }
             catch (Exception)
             {               
-                // Writes any missing data files, then retries once. An existing but unreadable
-                // file is not replaced, so the retry throws again.
+                // Writes the data files again (the xml even when it exists but is malformed),
+                // then retries once.
                 xmlError(); 
                 
                 xmlDoc.Load(@"Data\UserDataxml.xml");
@@ -155,8 +155,8 @@ namespace WiFiSharing
 
 
 
-           // Each file is written from resources only when it is absent, so existing data is never
-           // overwritten.
+           // The dtd is written only when absent. The xml is written even when it exists, as this is
+           // only called after loading it failed, e.g. because it is malformed.
            if (!File.Exists(str2))
            {
                StreamWriter sw2 = File.CreateText(str2);
@@ -165,13 +165,9 @@ namespace WiFiSharing
            }
 
 
-            if (!File.Exists(str))
-            {
-               
-                StreamWriter sw = File.CreateText(str);
-                sw.WriteLine(Resources.UserDataxml);
-                sw.Close();             
-             }           
+            StreamWriter sw = File.CreateText(str);
+            sw.WriteLine(Resources.UserDataxml);
+            sw.Close();
             return true;
         }
     }

@@ -43,6 +43,10 @@ namespace WiFiSharing.Tests
             settings.Upwd = "12345678";
             Assert.Equal("家里的网", new SelectIdPwd().Uid);
             Assert.Equal("12345678", new SelectIdPwd().Upwd);
+
+            // A file truncated by an interrupted save is rebuilt from the empty template.
+            File.WriteAllText(Path.Combine("Data", "UserDataxml.xml"), "<UserData>\n  <Uid>家里");
+            Assert.Equal("", new SelectIdPwd().Uid);
         }
 
         [Fact]
@@ -108,6 +112,10 @@ namespace WiFiSharing.Tests
 
             Assert.Equal(Resources.LinkUserData.Trim(), File.ReadAllText(Path.Combine("Data", "LinkUserData.xml")).Trim());
             Assert.Equal("手机", linkUser.QueryIdLinkUser("手机"));
+
+            File.WriteAllText(Path.Combine("Data", "LinkUserData.xml"), "<LinkUserData>\n  <user address=\"10.0.0.2\">\n    <nick");
+            new LinkUser();
+            Assert.Equal(Resources.LinkUserData.Trim(), File.ReadAllText(Path.Combine("Data", "LinkUserData.xml")).Trim());
         }
 
         private static MainForm Open()
