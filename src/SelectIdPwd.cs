@@ -24,7 +24,7 @@ namespace WiFiSharing
         public string Upwd
         {
             get { upwd=SelectSharingPwd(); return upwd; }
-            set { uid = value; UpdateSharingPwd(uid); }
+            set { upwd = value; UpdateSharingPwd(upwd); }
         }
 
         //修改账号
