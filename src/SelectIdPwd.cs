@@ -43,15 +43,13 @@ namespace WiFiSharing
         //查询密码
         public string SelectSharingPwd()
         {
-            string type = "Upwd"; 
-            return SelectXml(type);     
+            return SelectXml("Upwd");
         }
 
         //查询账号
         private string SelectSharingId()
         {
-            string type = "Uid"; 
-            return SelectXml(type);
+            return SelectXml("Uid");
         }
 
         //查询
