@@ -64,7 +64,7 @@ namespace WiFiSharing
             }
             catch (Exception)
             {               
-                // Writes the data files again (the xml even when it exists but is malformed),
+                // Rewrites the xml (even when it exists but is malformed) and a missing dtd,
                 // then retries once.
                 xmlError(); 
                 
